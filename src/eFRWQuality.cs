@@ -1,0 +1,9 @@
+namespace FastOcean
+{
+    public enum eFRWQuality
+    {
+        eRW_Low,
+        eRW_Medium,
+        eRW_High
+    }
+}
