@@ -19,7 +19,7 @@ namespace FastOcean
         [Range(0f,10f)]
 	    public float gwSpeed             = 1f;
         /// <summary>
-        /// Four components, likely paired with gWaveLength by index.
+        /// Four components, paired with gWaveLength by index.
         /// </summary>
         public Vector4 gWamplitude = new Vector4(0.03f, 0.01f, 0.06f, 0.06f);
         public Vector4 gWaveLength = new Vector4(0.84f, 0.87f, 0.79f,0.64f) ;
